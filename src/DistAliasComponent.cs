@@ -1,0 +1,7 @@
+namespace ETModel
+{
+    public class DistAliasComponent : Component
+    {
+        public DData Data;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace ETModel
+{
+    public class ServerStateComponent : Component
+    {
+        public SortedSet<long> Ready = new SortedSet<long>();
+    }
+}

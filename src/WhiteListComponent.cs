@@ -1,0 +1,7 @@
+namespace ETModel
+{
+    public class WhiteListComponent : Component
+    {
+        public DData Data;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ETModel
+{
+    public class WordFilterComponent : Component
+    {
+        public DData Data;
+    }
+}
