@@ -1,0 +1,7 @@
+namespace ETModel
+{
+    public class AreaFigureComponent : Component
+    {
+        public DData Figures = new DData();
+    }
+}
