@@ -1,5 +1,4 @@
 using ETModel;
-using ETModel;
 
 namespace ETHotfix
 {
